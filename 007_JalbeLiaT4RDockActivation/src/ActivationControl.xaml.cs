@@ -1,6 +1,4 @@
-using JalbeLia.T4RDock.Activation.ViewModel;
 using System;
-using JalbeLia.T4RDock.Models;
 using JalbeLia.T4RDock.Utilities.Controls;
 using System.Windows;
 using System.Windows.Controls;

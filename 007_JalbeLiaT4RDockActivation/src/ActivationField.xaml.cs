@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using JalbeLia.T4RDock.Activation.ViewModel;
-using JalbeLia.T4RDock.Models;
 
 namespace JalbeLia.T4RDock.Activation
 {

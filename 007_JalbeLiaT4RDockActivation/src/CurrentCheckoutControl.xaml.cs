@@ -1,4 +1,3 @@
-using JalbeLia.T4RDock.Activation.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using JalbeLia.T4RDock.Repository;
-using JalbeLia.T4RDock.Services;
 
 namespace JalbeLia.T4RDock.Activation
 {

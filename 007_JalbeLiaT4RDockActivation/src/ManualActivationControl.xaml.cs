@@ -1,4 +1,3 @@
-using JalbeLia.T4RDock.Activation.ViewModel;
 using JalbeLia.T4RDock.Utilities.Controls;
 using System.Windows;
 using System.Windows.Controls;

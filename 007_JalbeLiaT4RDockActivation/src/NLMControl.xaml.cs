@@ -1,5 +1,4 @@
 using System;
-using JalbeLia.T4RDock.Repository;
 using JalbeLia.T4RDock.Utilities.Controls;
 using System.Windows;
 using System.Windows.Controls;

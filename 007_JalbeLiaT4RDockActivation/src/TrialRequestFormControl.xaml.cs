@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using JalbeLia.T4RDock.Repository;
-using JalbeLia.T4RDock.Services;
 
 namespace JalbeLia.T4RDock.Activation
 {
