@@ -9,7 +9,7 @@ namespace JalbeLia.T4RDock.Themes
     /// </summary>
     public class AppStoreSourceConstants
     {
-        private static string AppStoreSourceUrl = "http://api.dock.vendor.example/public/vendors/";
+        private static string AppStoreSourceUrl = "https://api.dock.vendor.example/public/vendors/";
 
         public static string SupportRequestUrl = "http://vendor.example/v1/products/dock/support";
 
@@ -62,7 +62,6 @@ namespace JalbeLia.T4RDock.Themes
         public static string GetLicenseAgreementUrl()
         {
             string vendor = ThemeManager.GetVendorValue();
-            // This one uses the https base, unlike the other per-vendor addresses.
             string url = AppStorePublic + vendor+"/agreement";
             return url;
         }

@@ -341,9 +341,9 @@ namespace JalbeLia.T4RDock.Themes
             string url = "";
             try
             {
-                // Unlike the whitespace case, a missing key throws and the method returns an empty
-                // string, not the fallback address. The next two getters behave the same way.
-                url = SelectedThemeResources["ContentTabURL"].ToString();
+                // A missing key gives null and, like a blank value, the fallback address. The next
+                // two getters behave the same way.
+                url = SelectedThemeResources["ContentTabURL"]?.ToString();
                 if (string.IsNullOrWhiteSpace(url))
                 {
                     url = "http://appstore.vendor.example/2014/Content/ContentTab.xml";
@@ -360,7 +360,7 @@ namespace JalbeLia.T4RDock.Themes
             string vendorApp = "";
             try
             {
-                vendorApp = SelectedThemeResources["GettingStartedURL"].ToString();
+                vendorApp = SelectedThemeResources["GettingStartedURL"]?.ToString();
                 if (string.IsNullOrWhiteSpace(vendorApp))
                 {
                     vendorApp = "http://www.partner.example/";
@@ -377,7 +377,7 @@ namespace JalbeLia.T4RDock.Themes
             string url = "";
             try
             {
-                url = SelectedThemeResources["RssNewsFeedXPATH"].ToString();
+                url = SelectedThemeResources["RssNewsFeedXPATH"]?.ToString();
                 if (string.IsNullOrWhiteSpace(url))
                 {
                     // Default XPath selects every item element of the feed.
