@@ -170,11 +170,11 @@ namespace JalbeLia.T4RDock.Themes
         /// target is ever merged. A null theme or a null Uri only removes the current one and
         /// leaves the old CurrentThemes entry in place.
         /// </summary>
-        private static void ApplyThemeImpl(DispatcherObject @object, ResourceDictionary resources, Theme theme)
+        private static void ApplyThemeImpl(DispatcherObject target, ResourceDictionary resources, Theme theme)
         {
             ResourceDictionary current;
 
-            if (CurrentThemes.TryGetValue(@object, out current))
+            if (CurrentThemes.TryGetValue(target, out current))
             {
                 resources.MergedDictionaries.Remove(current);
             }
@@ -186,7 +186,7 @@ namespace JalbeLia.T4RDock.Themes
                 if (next != null)
                 {
                     resources.MergedDictionaries.Add(next);
-                    CurrentThemes[@object] = next;
+                    CurrentThemes[target] = next;
                 }
             }
         }
@@ -357,37 +357,37 @@ namespace JalbeLia.T4RDock.Themes
 
         internal static string GetGettingStartedLink()
         {
-            string vendorApp = "";
+            string link = "";
             try
             {
-                vendorApp = SelectedThemeResources["GettingStartedURL"]?.ToString();
-                if (string.IsNullOrWhiteSpace(vendorApp))
+                link = SelectedThemeResources["GettingStartedURL"]?.ToString();
+                if (string.IsNullOrWhiteSpace(link))
                 {
-                    vendorApp = "http://www.partner.example/";
+                    link = "http://www.partner.example/";
                 }
             }
             catch
             { }
 
-            return vendorApp;
+            return link;
         }
 
         internal static string GetXPATH()
         {
-            string url = "";
+            string xpath = "";
             try
             {
-                url = SelectedThemeResources["RssNewsFeedXPATH"]?.ToString();
-                if (string.IsNullOrWhiteSpace(url))
+                xpath = SelectedThemeResources["RssNewsFeedXPATH"]?.ToString();
+                if (string.IsNullOrWhiteSpace(xpath))
                 {
                     // Default XPath selects every item element of the feed.
-                    url = "//item";
+                    xpath = "//item";
                 }
             }
             catch
             { }
 
-            return url;
+            return xpath;
         }
 
         public static int GetValueInt(string key)
