@@ -23,21 +23,18 @@ namespace JalbeLia.T4RDock.Themes
             string autodeskYear = AppInstallConstants.CurrentRevitVersion;
             // Example: vendor "ZALTEZA" and year "2024" give
             // ".../public/vendors/ZALTEZA/products?year=2024".
-            string url = AppStoreSourceUrl + vendor + "/products?year=" + autodeskYear;
-            return url;
+            return AppStoreSourceUrl + vendor + "/products?year=" + autodeskYear;
         }
 
         public static string GetIntroUrl()
         {
             string vendor = ThemeManager.GetVendorValue();
-            string url = AppStoreSourceUrl + vendor + "/intro";
-            return url;
+            return AppStoreSourceUrl + vendor + "/intro";
         }
 
         public static string GetProductGuidMapUrl()
         {
-            string url = "https://api.dock.vendor.example/public/common/guidmap";
-            return url;
+            return "https://api.dock.vendor.example/public/common/guidmap";
         }
 
         /// <summary>
@@ -47,23 +44,20 @@ namespace JalbeLia.T4RDock.Themes
         {
             string vendor = ThemeManager.GetVendorValue();
             // The address ends in "?" so callers can append query parameters directly.
-            string url = AppStoreSourceUrl + vendor + "/subscriptions?";
-            return url;
+            return AppStoreSourceUrl + vendor + "/subscriptions?";
         }
 
 
         public static string GetNewsfeedUrl()
         {
             string vendor = ThemeManager.GetVendorValue();
-            string url = AppStoreSourceUrl + vendor + "/feed";
-            return url;
+            return AppStoreSourceUrl + vendor + "/feed";
         }
 
         public static string GetLicenseAgreementUrl()
         {
             string vendor = ThemeManager.GetVendorValue();
-            string url = AppStorePublic + vendor+"/agreement";
-            return url;
+            return AppStorePublic + vendor+"/agreement";
         }
 
         public static string GetContactUsEmail()

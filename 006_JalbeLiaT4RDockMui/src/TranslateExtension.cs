@@ -70,7 +70,7 @@ public class TranslateExtension : MarkupExtension
 	{
 		// Only a non-null default uses the two-argument lookup; the postfix is appended after
 		// translation, so it is never translated.
-		string text = ((_defaultValue != null) ? (Localization.GetString(_key, _defaultValue) + _postfix) : (Localization.GetString(_key) + _postfix));
+		string text = _defaultValue != null ? Localization.GetString(_key, _defaultValue) + _postfix : Localization.GetString(_key) + _postfix;
 		if (ToUpper)
 		{
 			// Upper-casing runs last, so the postfix is upper-cased too, using the current
