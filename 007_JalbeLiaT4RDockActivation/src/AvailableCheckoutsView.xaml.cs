@@ -5,7 +5,7 @@ using System.Windows.Controls;
 namespace JalbeLia.T4RDock.Activation
 {
     /// <summary>
-    /// Interaction logic for AvailableCheckoutsControl.xaml
+    /// Interaction logic for AvailableCheckoutsView.xaml
     /// </summary>
     public partial class AvailableCheckoutsView : UserControl
     {
